@@ -1,0 +1,6 @@
+public partial class ModuleReferenceAttribute : System.Attribute
+{
+  public string ModuleNames;
+  
+  public int count;
+}
