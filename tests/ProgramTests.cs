@@ -4,20 +4,20 @@ using Xunit;
 
 public class ProgramTests
 {
-  static bool White(int x, int y)
+  static void AssertColor(Color color, int x, int y)
   {
-    return GraphABC.GraphABC.Picture.GetPixel(x, y).ToArgb() == Color.White.ToArgb();
+    Assert.Equal(color.ToArgb(), GraphABC.GraphABC.Picture.GetPixel(x, y).ToArgb());
   }
   
   [Fact]
   public void DrawGraphDrawsWhiteVOnBlack()
   {
     Program.DrawGraph();
-    Assert.True(White(300, 300));
-    Assert.True(White(290, 200));
-    Assert.True(White(310, 200));
-    Assert.False(White(300, 200));
-    Assert.False(White(300, 400));
+    AssertColor(Color.White, 300, 300);
+    AssertColor(Color.White, 290, 200);
+    AssertColor(Color.White, 310, 200);
+    AssertColor(Color.Black, 300, 200);
+    AssertColor(Color.Black, 300, 400);
   }
   
   [Theory]
