@@ -10,12 +10,12 @@ public class ProgramTests
   }
   
   [Fact]
-  public void DrawGraphDrawsWhiteVOnBlack()
+  public void DrawGraphDrawsWhitePeakOnBlack()
   {
     Program.DrawGraph();
     AssertColor(Color.White, 300, 300);
-    AssertColor(Color.White, 290, 200);
-    AssertColor(Color.White, 310, 200);
+    AssertColor(Color.White, 290, 400);
+    AssertColor(Color.White, 310, 400);
     AssertColor(Color.Black, 300, 200);
     AssertColor(Color.Black, 300, 400);
   }
