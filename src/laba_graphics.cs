@@ -56,7 +56,7 @@ namespace graph_drawer
       y_start = -300;
       x_cent = 300;
       y_cent = 300;
-      GraphABC.GraphABC.MoveTo(x_start + x_cent, y_cent - PABCSystem.PABCSystem.Round(Program.NegativeAbs(((double)(x_start))) * 10));
+      GraphABC.GraphABC.MoveTo(x_start + x_cent, y_cent - PABCSystem.PABCSystem.Round(Program.NegativeAbs(x_start) * 10));
       int X = x_start;
       int _to = x_cent;
       for (X = x_start; X <= _to; X++)
@@ -65,7 +65,7 @@ namespace graph_drawer
         // -300 до 300 
         // включая x = -300 и x = 300
         // перевод из int в double
-        GraphABC.GraphABC.LineTo(X + x_cent, y_cent - PABCSystem.PABCSystem.Round(Program.NegativeAbs(((double)(X))) * 10));
+        GraphABC.GraphABC.LineTo(X + x_cent, y_cent - PABCSystem.PABCSystem.Round(Program.NegativeAbs(X) * 10));
       }
     }
     
