@@ -57,9 +57,7 @@ namespace graph_drawer
       x_cent = 300;
       y_cent = 300;
       GraphABC.GraphABC.MoveTo(x_start + x_cent, y_cent - PABCSystem.PABCSystem.Round(Program.NegativeAbs(x_start) * 10));
-      int X = x_start;
-      int _to = x_cent;
-      for (X = x_start; X <= _to; X++)
+      for (int X = x_start; X <= x_cent; X++)
       {
         // Проходит циклом 
         // -300 до 300 
